@@ -1,0 +1,21 @@
+using HarmonyLib;
+using UnityEngine;
+using ModelReplacement;
+using System.Diagnostics;
+using brileZa;
+using Debug = UnityEngine.Debug;
+using System.Linq.Expressions;
+
+
+namespace brileZa
+{
+	public class Miviren_huang : BodyReplacementBase
+	{
+		protected override GameObject LoadAssetsAndReturnModel()
+		{
+			// The asset name must match the prefab name in the bundle exactly, or LoadAsset
+			// returns null.
+			string text = "miviren_huang";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+        }	}
+}
