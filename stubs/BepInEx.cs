@@ -5,7 +5,6 @@ using UnityEngine;
 
 namespace BepInEx
 {
-	[AttributeUsage(AttributeTargets.Class)]
 	public class BepInPlugin : Attribute
 	{
 		public BepInPlugin(string guid, string name, string version)
@@ -13,12 +12,11 @@ namespace BepInEx
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public class BepInDependency : Attribute
 	{
 		public enum DependencyFlags
 		{
-			HardDependency = 1
+			HardDependency
 		}
 
 		public BepInDependency(string guid, DependencyFlags flags)
