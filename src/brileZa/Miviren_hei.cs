@@ -15,7 +15,6 @@ namespace brileZa
 		{
 			// The asset name must match the prefab name in the bundle exactly, or LoadAsset
 			// returns null.
-			string text = "miviren_hei";
-            return Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+			return Assets.MainAssetBundle.LoadAsset<GameObject>("miviren_hei");
         }	}
 }
