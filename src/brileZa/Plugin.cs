@@ -31,8 +31,8 @@ namespace brileZa
             // assembly.
             Harmony harmony = new Harmony("dravarel.brileZa");
             harmony.PatchAll();
-            Logger.LogInfo((object)("Plugin dravarel.brileZa is loaded!"));
-            Logger.LogInfo((object)"\r\n本MOD免费！ \r\n  _    _ _      ____  \r\n | |  | | |    |  _ \\ \r\n | |__| | |    | |_) |\r\n |  __  | |    |  _ < \r\n | |  | | |____| |_) |\r\n |_|  |_|______|____/ \r\n                      \r\n                      \r\n\r\n");
+            Logger.LogInfo("Plugin dravarel.brileZa is loaded!");
+            Logger.LogInfo("\r\n本MOD免费！ \r\n  _    _ _      ____  \r\n | |  | | |    |  _ \\ \r\n | |__| | |    | |_) |\r\n |  __  | |    |  _ < \r\n | |  | | |____| |_) |\r\n |_|  |_|______|____/ \r\n                      \r\n                      \r\n\r\n");
         }
     }
 
